@@ -613,6 +613,10 @@ namespace Obsalin
         {
             if (SdhInit) SetFilterPhoneInitial();
         }
+
+        private void uiLabel4_Click(object sender, EventArgs e)
+        {
+        }
         #region method
 
         public void SetCfg(AppSettings cfg)
@@ -670,7 +674,7 @@ namespace Obsalin
                     string Init = StringHelper.GetBetween(PhoneFormat.Text, Module1.SERT("㖰", 418264472), Module1.SERT("卦", 1794921295));
                     if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
                     {
-                        var Lst = FilterPhoneInitial.Text.Split(Module1.SERT("Ѣ", 111543385), StringSplitOptions.None);
+                        var Lst = FilterPhoneInitial.Text.Split(new[] { Module1.SERT("Ѣ", 111543385) }, StringSplitOptions.None);
                         var My = new List<string>();
                         foreach (string item in Lst)
                         {
