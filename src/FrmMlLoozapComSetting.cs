@@ -530,6 +530,7 @@ namespace Obsalin
             components = null;
 
             InitializeComponent();
+            btnOK.Click += btnOK_Click;
             LblLogin.Enabled = false;
             LblPassword.Enabled = false;
             LblUsername.Enabled = false;
