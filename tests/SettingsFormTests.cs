@@ -65,8 +65,7 @@ public class SettingsFormTests : IDisposable
         Assert.Equal(5, cfg.IntervalListMax);
         Assert.Equal(9, cfg.IntervalDetailMax);
         Assert.False(cfg.IsSaveOnlyHasPhone);
-        Assert.Equal(Find<TextBox>("FilterUrls").Text, cfg.FilterUrls);
-        Assert.Contains("*two*", cfg.FilterUrls);
+        Assert.Equal("*one*\r\n*two*", cfg.FilterUrls);
         Assert.NotEqual(default(DateTime), session.LastUpdate);
         Assert.Equal(DialogResult.OK, form.DialogResult);
     }
