@@ -21,6 +21,8 @@ namespace Obsalin
 
 		public string Interval { get; set; } = "Interval";
 
+		public string GetList { get; set; } = "Get list";
+
 		public string GetDetail { get; set; } = "Get detail";
 
 		public string NextPage { get; set; } = "Next page";

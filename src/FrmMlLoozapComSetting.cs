@@ -548,7 +548,6 @@ namespace Obsalin
 
         private void PhoneFormat_SelectedIndexChanged(object sender, EventArgs e)
         {
-            Session.Config.PhoneFormat = PhoneFormat.Text;
             if (SdhInit) SetFilterPhoneInitial();
         }
 
@@ -567,7 +566,6 @@ namespace Obsalin
 
         private void IsSaveOnlyHasPhone_CheckedChanged(object sender, EventArgs e)
         {
-            Session.Config.IsSaveOnlyHasPhone = IsSaveOnlyHasPhone.Checked;
         }
 
         private void btnOK_Click(object sender, EventArgs e)
@@ -651,7 +649,7 @@ namespace Obsalin
             IsSaveOnlyHasPhone.Text = Tran.IsSaveOnlyHasPhone;
 
             LblInterval.Text = Tran.Interval;
-            LblIntervalList.Text = Tran.GetDetail;
+            LblIntervalList.Text = Tran.GetList;
             LblIntervalNextPage.Text = Tran.NextPage;
             LblIntervalDetail.Text = Tran.GetDetail;
             LblSecond1.Text = Tran.Seconds;
@@ -669,7 +667,6 @@ namespace Obsalin
             try
             {
                 FilterPhoneInitial.Text = FilterPhoneInitial.Text.Replace(Module1.SERT("掋", 261710764), "");
-                Session.Config.FilterPhoneInitial = FilterPhoneInitial.Text;
                 if (!string.IsNullOrEmpty(PhoneFormat.Text) && !string.IsNullOrEmpty(FilterPhoneInitial.Text))
                 {
                     string Init = StringHelper.GetBetween(PhoneFormat.Text, Module1.SERT("㖰", 418264472), Module1.SERT("卦", 1794921295));

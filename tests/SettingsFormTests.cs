@@ -107,12 +107,18 @@ public class SettingsFormTests : IDisposable
     }
 
     [Fact]
-    public void TheCheckBoxWritesTheConfigAtOnce()
+    public void CancelAfterResetLeavesTheConfigAsItWas()
     {
-        Find<UICheckBox>("IsSaveOnlyHasPhone").Checked = true;
-        Assert.True(session.Config.IsSaveOnlyHasPhone);
-        Find<UICheckBox>("IsSaveOnlyHasPhone").Checked = false;
-        Assert.False(session.Config.IsSaveOnlyHasPhone);
+        var cfg = new AppSettings { IsSaveOnlyHasPhone = true, FilterPhoneInitial = "8" };
+        using (var dialog = new FrmMlLoozapComSetting(new AppSession("other", "Other", cfg)))
+        {
+            dialog.Show();
+            ((Button)dialog.Controls.Find("BtnReset", true).Single()).PerformClick();
+            ((Button)dialog.Controls.Find("btnCancel", true).Single()).PerformClick();
+        }
+
+        Assert.True(cfg.IsSaveOnlyHasPhone);
+        Assert.Equal("8", cfg.FilterPhoneInitial);
     }
 
     [Fact]
@@ -126,7 +132,8 @@ public class SettingsFormTests : IDisposable
         string end = Module1.SERT("觖觖", 1358006702);
         string expected = "628" + end + Module1.SERT("ᙒᙞ", 34477694) + "629" + end
             + Module1.SERT("㩏㩁", 791362145) + CT.Current.PhoneInitial;
-        Assert.Equal(filter, session.Config.FilterPhoneInitial);
         Assert.Equal(expected, Find<Label>("FilterPhoneInitialInfo").Text);
+        Find<Button>("btnOK").PerformClick();
+        Assert.Equal(filter, session.Config.FilterPhoneInitial);
     }
 }
