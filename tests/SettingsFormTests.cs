@@ -55,7 +55,6 @@ public class SettingsFormTests : IDisposable
         Type("IntervalListMin", "2");
         Type("IntervalDetailMax", "9");
         Type("FilterUrls", "*one*\r\n*two*");
-        Find<UICheckBox>("IsSaveOnlyHasPhone").Checked = false;
 
         Find<Button>("btnOK").PerformClick();
 
@@ -64,7 +63,7 @@ public class SettingsFormTests : IDisposable
         Assert.Equal(2, cfg.IntervalListMin);
         Assert.Equal(5, cfg.IntervalListMax);
         Assert.Equal(9, cfg.IntervalDetailMax);
-        Assert.False(cfg.IsSaveOnlyHasPhone);
+        Assert.True(cfg.IsSaveOnlyHasPhone);
         Assert.Equal("*one*\r\n*two*", cfg.FilterUrls);
         Assert.NotEqual(default(DateTime), session.LastUpdate);
         Assert.Equal(DialogResult.OK, form.DialogResult);

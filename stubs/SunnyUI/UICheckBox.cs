@@ -11,13 +11,6 @@ namespace Sunny.UI
 
     public class UICheckBox : CheckBox
     {
-        // Goes through CheckState, so that CheckStateChanged is raised under Mono too.
-        public new bool Checked
-        {
-            get { return base.Checked; }
-            set { base.CheckState = value ? System.Windows.Forms.CheckState.Checked : System.Windows.Forms.CheckState.Unchecked; }
-        }
-
         public new UICheckState CheckState
         {
             get { return (UICheckState)base.CheckState; }
