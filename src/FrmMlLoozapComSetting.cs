@@ -394,7 +394,7 @@ namespace Obsalin
             this.LblSecond2.TabIndex = 213;
             this.LblSecond2.Text = "秒";
             this.LblSecond2.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.LblSecond2.Click += new System.EventHandler(this.uiLabel4_Click);
+            this.LblSecond2.Click += new System.EventHandler(this.LblIntervalNextPage_Click);
             // 
             // IntervalNextPageMin
             // 
@@ -416,7 +416,7 @@ namespace Obsalin
             this.LblIntervalNextPage.TabIndex = 212;
             this.LblIntervalNextPage.Text = "下一页";
             this.LblIntervalNextPage.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
-            this.LblIntervalNextPage.Click += new System.EventHandler(this.uiLabel4_Click);
+            this.LblIntervalNextPage.Click += new System.EventHandler(this.LblIntervalNextPage_Click);
             // 
             // uiLabel1
             // 
@@ -478,7 +478,7 @@ namespace Obsalin
             this.ShowRadius = false;
             this.ShowTitleIcon = true;
             this.Text = "首页选项";
-            this.Load += new System.EventHandler(this.FrmInstagramSetting_Load);
+            this.Load += new System.EventHandler(this.FrmMlLoozapComSetting_Load);
             this.Controls.SetChildIndex(this.Tab1, 0);
             this.Tab1.ResumeLayout(false);
             this.TabOptions.ResumeLayout(false);
@@ -551,7 +551,7 @@ namespace Obsalin
             if (SdhInit) SetFilterPhoneInitial();
         }
 
-        private void FrmInstagramSetting_Load(object sender, EventArgs e)
+        private void FrmMlLoozapComSetting_Load(object sender, EventArgs e)
         {
             SetCfg(Session.Config);
             SdhInit = true;
@@ -613,7 +613,7 @@ namespace Obsalin
             if (SdhInit) SetFilterPhoneInitial();
         }
 
-        private void uiLabel4_Click(object sender, EventArgs e)
+        private void LblIntervalNextPage_Click(object sender, EventArgs e)
         {
         }
         #region method
