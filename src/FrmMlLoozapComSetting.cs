@@ -39,14 +39,14 @@ namespace Obsalin
             this.LblSecond1 = new Sunny.UI.UILabel();
             this.IntervalListMin = new Sunny.UI.UITextBox();
             this.LblIntervalList = new Sunny.UI.UILabel();
-            this.uiLabel11 = new Sunny.UI.UILabel();
+            this.LblPleaseWait = new Sunny.UI.UILabel();
             this.IntervalListMax = new Sunny.UI.UITextBox();
-            this.uiLabel7 = new Sunny.UI.UILabel();
+            this.LblPleaseWaitInfo = new Sunny.UI.UILabel();
             this.IntervalNextPageMax = new Sunny.UI.UITextBox();
             this.LblSecond2 = new Sunny.UI.UILabel();
             this.IntervalNextPageMin = new Sunny.UI.UITextBox();
             this.LblIntervalNextPage = new Sunny.UI.UILabel();
-            this.uiLabel1 = new Sunny.UI.UILabel();
+            this.LblIntervalDetailInfo = new Sunny.UI.UILabel();
             this.IntervalDetailMax = new Sunny.UI.UITextBox();
             this.LblSecond3 = new Sunny.UI.UILabel();
             this.IntervalDetailMin = new Sunny.UI.UITextBox();
@@ -269,14 +269,14 @@ namespace Obsalin
             this.TabFilters.Controls.Add(this.LblSecond1);
             this.TabFilters.Controls.Add(this.IntervalListMin);
             this.TabFilters.Controls.Add(this.LblIntervalList);
-            this.TabFilters.Controls.Add(this.uiLabel11);
+            this.TabFilters.Controls.Add(this.LblPleaseWait);
             this.TabFilters.Controls.Add(this.IntervalListMax);
-            this.TabFilters.Controls.Add(this.uiLabel7);
+            this.TabFilters.Controls.Add(this.LblPleaseWaitInfo);
             this.TabFilters.Controls.Add(this.IntervalNextPageMax);
             this.TabFilters.Controls.Add(this.LblSecond2);
             this.TabFilters.Controls.Add(this.IntervalNextPageMin);
             this.TabFilters.Controls.Add(this.LblIntervalNextPage);
-            this.TabFilters.Controls.Add(this.uiLabel1);
+            this.TabFilters.Controls.Add(this.LblIntervalDetailInfo);
             this.TabFilters.Controls.Add(this.IntervalDetailMax);
             this.TabFilters.Controls.Add(this.LblSecond3);
             this.TabFilters.Controls.Add(this.IntervalDetailMin);
@@ -343,15 +343,15 @@ namespace Obsalin
             this.LblIntervalList.Text = "User API";
             this.LblIntervalList.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
-            // uiLabel11
+            // LblPleaseWait
             // 
-            this.uiLabel11.Font = new System.Drawing.Font("宋体", 12F);
-            this.uiLabel11.Location = new System.Drawing.Point(5, 130);
-            this.uiLabel11.Name = "uiLabel11";
-            this.uiLabel11.Size = new System.Drawing.Size(97, 23);
-            this.uiLabel11.TabIndex = 210;
-            this.uiLabel11.Text = "Please Wait";
-            this.uiLabel11.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.LblPleaseWait.Font = new System.Drawing.Font("宋体", 12F);
+            this.LblPleaseWait.Location = new System.Drawing.Point(5, 130);
+            this.LblPleaseWait.Name = "LblPleaseWait";
+            this.LblPleaseWait.Size = new System.Drawing.Size(97, 23);
+            this.LblPleaseWait.TabIndex = 210;
+            this.LblPleaseWait.Text = "Please Wait";
+            this.LblPleaseWait.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             // 
             // IntervalListMax
             // 
@@ -364,15 +364,15 @@ namespace Obsalin
             this.IntervalListMax.TabIndex = 206;
             this.IntervalListMax.TextAlignment = System.Drawing.ContentAlignment.MiddleLeft;
             // 
-            // uiLabel7
+            // LblPleaseWaitInfo
             // 
-            this.uiLabel7.Font = new System.Drawing.Font("宋体", 12F);
-            this.uiLabel7.Location = new System.Drawing.Point(111, 130);
-            this.uiLabel7.Name = "uiLabel7";
-            this.uiLabel7.Size = new System.Drawing.Size(530, 23);
-            this.uiLabel7.TabIndex = 209;
-            this.uiLabel7.Text = "初始数据等待时间(要过滤网址,下列是数据网址,需过滤网址加【*】例如【*mdn.lama.lu*】,等待时间必须长足够等待收集";
-            this.uiLabel7.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.LblPleaseWaitInfo.Font = new System.Drawing.Font("宋体", 12F);
+            this.LblPleaseWaitInfo.Location = new System.Drawing.Point(111, 130);
+            this.LblPleaseWaitInfo.Name = "LblPleaseWaitInfo";
+            this.LblPleaseWaitInfo.Size = new System.Drawing.Size(530, 23);
+            this.LblPleaseWaitInfo.TabIndex = 209;
+            this.LblPleaseWaitInfo.Text = "初始数据等待时间(要过滤网址,下列是数据网址,需过滤网址加【*】例如【*mdn.lama.lu*】,等待时间必须长足够等待收集";
+            this.LblPleaseWaitInfo.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // IntervalNextPageMax
             // 
@@ -418,15 +418,15 @@ namespace Obsalin
             this.LblIntervalNextPage.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.LblIntervalNextPage.Click += new System.EventHandler(this.LblIntervalNextPage_Click);
             // 
-            // uiLabel1
+            // LblIntervalDetailInfo
             // 
-            this.uiLabel1.Font = new System.Drawing.Font("宋体", 12F);
-            this.uiLabel1.Location = new System.Drawing.Point(111, 78);
-            this.uiLabel1.Name = "uiLabel1";
-            this.uiLabel1.Size = new System.Drawing.Size(494, 23);
-            this.uiLabel1.TabIndex = 219;
-            this.uiLabel1.Text = "访问详情数据等待时间(如下列是数据网址不设置将在User API中获取,不需要请设置过滤)";
-            this.uiLabel1.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.LblIntervalDetailInfo.Font = new System.Drawing.Font("宋体", 12F);
+            this.LblIntervalDetailInfo.Location = new System.Drawing.Point(111, 78);
+            this.LblIntervalDetailInfo.Name = "LblIntervalDetailInfo";
+            this.LblIntervalDetailInfo.Size = new System.Drawing.Size(494, 23);
+            this.LblIntervalDetailInfo.TabIndex = 219;
+            this.LblIntervalDetailInfo.Text = "访问详情数据等待时间(如下列是数据网址不设置将在User API中获取,不需要请设置过滤)";
+            this.LblIntervalDetailInfo.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
             // 
             // IntervalDetailMax
             // 
@@ -496,14 +496,14 @@ namespace Obsalin
         private UILabel LblSecond1;
         private UITextBox IntervalListMin;
         private UILabel LblIntervalList;
-        private UILabel uiLabel11;
+        private UILabel LblPleaseWait;
         private UITextBox IntervalListMax;
-        private UILabel uiLabel7;
+        private UILabel LblPleaseWaitInfo;
         private UITextBox IntervalNextPageMax;
         private UILabel LblSecond2;
         private UITextBox IntervalNextPageMin;
         private UILabel LblIntervalNextPage;
-        private UILabel uiLabel1;
+        private UILabel LblIntervalDetailInfo;
         private UITextBox IntervalDetailMax;
         private UILabel LblSecond3;
         private UITextBox IntervalDetailMin;
