@@ -560,8 +560,7 @@ namespace Obsalin
 
         private void BtnReset_Click(object sender, EventArgs e)
         {
-            AppSettings settings = new AppSettings();
-            SetCfg(settings);
+            SetCfg(new AppSettings());
         }
 
         private void IsSaveOnlyHasPhone_CheckedChanged(object sender, EventArgs e)
@@ -673,12 +672,12 @@ namespace Obsalin
                     if (!string.IsNullOrEmpty(FilterPhoneInitial.Text))
                     {
                         var Lst = FilterPhoneInitial.Text.Split(new[] { Module1.SERT("Ѣ", 111543385) }, StringSplitOptions.None);
-                        var My = new List<string>();
+                        var Lines = new List<string>();
                         foreach (string item in Lst)
                         {
-                            My.Add(Init + item + Module1.SERT("觖觖", 1358006702));
+                            Lines.Add(Init + item + Module1.SERT("觖觖", 1358006702));
                         }
-                        Result = string.Join(Module1.SERT("ᙒᙞ", 34477694), My);
+                        Result = string.Join(Module1.SERT("ᙒᙞ", 34477694), Lines);
                     }
                 }
             }
@@ -686,7 +685,7 @@ namespace Obsalin
             {
                 App.Debug(Module1.SERT("షఁఐఢ\u0C0Dఈఐఁఖఴఌఋఊఁభఊ\u0C0Dఐ\u0C0Dఅఈ\u0C5Eౄ", 720637028) + ex.Message, Module1.SERT("探掕掕授掕", 665674727));
             }
-            FilterPhoneInitialInfo.Text = Result + Module1.SERT("㩏㩁", 791362145) + BaseConfig<CT>.Current.PhoneInitial;
+            FilterPhoneInitialInfo.Text = Result + Module1.SERT("㩏㩁", 791362145) + CT.Current.PhoneInitial;
         }
         #endregion 
 
