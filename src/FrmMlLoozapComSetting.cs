@@ -103,7 +103,6 @@ namespace Obsalin
             this.IsSaveOnlyHasPhone.Size = new System.Drawing.Size(444, 29);
             this.IsSaveOnlyHasPhone.TabIndex = 190;
             this.IsSaveOnlyHasPhone.Text = "IsSaveOnlyHasPhone";
-            this.IsSaveOnlyHasPhone.CheckStateChanged += new System.EventHandler(this.IsSaveOnlyHasPhone_CheckedChanged);
             // 
             // LblOptions
             // 
@@ -561,10 +560,6 @@ namespace Obsalin
         private void BtnReset_Click(object sender, EventArgs e)
         {
             SetCfg(new AppSettings());
-        }
-
-        private void IsSaveOnlyHasPhone_CheckedChanged(object sender, EventArgs e)
-        {
         }
 
         private void btnOK_Click(object sender, EventArgs e)
